@@ -1,0 +1,37 @@
+namespace DalveLix.Models
+{
+    using System;
+    
+    public partial class V_UrunKategori_Dil2
+    {
+        /// <summary>
+        /// Only Id is non-nullable; KategoriId and FirmaId may be null, so a row need not belong to
+        /// a category or a company.
+        /// </summary>
+        public int Id { get; set; }
+        public Nullable<int> KategoriId { get; set; }
+        public string Baslik { get; set; }
+        public string KisaIcerik { get; set; }
+        public string Icerik { get; set; }
+        public string Icerik2 { get; set; }
+        public string Resim { get; set; }
+        public string Banner { get; set; }
+        public string Url { get; set; }
+        public string Link { get; set; }
+        public Nullable<bool> LinkKonum { get; set; }
+        public Nullable<bool> AnaSayfa { get; set; }
+        public string SayfaBaslik { get; set; }
+        public string SayfaAciklama { get; set; }
+        public string SayfaAnahtarKelime { get; set; }
+        public Nullable<int> SiraNo { get; set; }
+        /// <summary>
+        /// Onay and Durum are nullable, so a filter on == true skips rows where they are null.
+        /// </summary>
+        public Nullable<bool> Onay { get; set; }
+        public Nullable<bool> Durum { get; set; }
+        public string Dil { get; set; }
+        public string ResimBoyut2 { get; set; }
+        public string ResimBoyut3 { get; set; }
+        public Nullable<int> FirmaId { get; set; }
+    }
+}

@@ -1,0 +1,57 @@
+namespace DalveLix.Models
+{
+    using System;
+    
+    public partial class V_Urunler_Dil5
+    {
+        /// <summary>
+        /// Only Id is required; UrunKategoriId may be null, so a product may have no category.
+        /// </summary>
+        public int Id { get; set; }
+        public Nullable<int> UrunKategoriId { get; set; }
+        public string Baslik { get; set; }
+        public string KisaIcerik { get; set; }
+        public string Icerik { get; set; }
+        public string Icerik2 { get; set; }
+        /// <summary>
+        /// Each image slot has three strings (base, Boyut2, Boyut3); a set base image does not
+        /// guarantee its sized variants.
+        /// </summary>
+        public string Resim1 { get; set; }
+        public string Resim2 { get; set; }
+        public string Resim3 { get; set; }
+        public string Resim4 { get; set; }
+        public string Resim5 { get; set; }
+        public string Banner { get; set; }
+        public string Tablo { get; set; }
+        public string Url { get; set; }
+        public string Link { get; set; }
+        public Nullable<bool> LinkKonum { get; set; }
+        /// <summary>
+        /// Filtering Anasayfa or YeniUrun with == true skips rows where the flag is null.
+        /// </summary>
+        public Nullable<bool> Anasayfa { get; set; }
+        public Nullable<bool> YeniUrun { get; set; }
+        public string SayfaBaslik { get; set; }
+        public string SayfaAciklama { get; set; }
+        public string SayfaAnahtarKelime { get; set; }
+        public Nullable<int> SiraNo { get; set; }
+        public Nullable<bool> Onay { get; set; }
+        public Nullable<bool> Durum { get; set; }
+        public string Dil { get; set; }
+        public string Resim1Boyut2 { get; set; }
+        public string Resim1Boyut3 { get; set; }
+        public string Resim2Boyut2 { get; set; }
+        public string Resim2Boyut3 { get; set; }
+        public string Resim3Boyut2 { get; set; }
+        public string Resim3Boyut3 { get; set; }
+        public string Resim4Boyut2 { get; set; }
+        public string Resim4Boyut3 { get; set; }
+        public string Resim5Boyut2 { get; set; }
+        public string Resim5Boyut3 { get; set; }
+        /// <summary>
+        /// FirmaId is nullable; comparing it to a company id never matches rows where it is null.
+        /// </summary>
+        public Nullable<int> FirmaId { get; set; }
+    }
+}
