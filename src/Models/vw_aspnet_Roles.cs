@@ -1,0 +1,12 @@
+namespace DalveLix.Models
+{
+    using System;
+    
+    /// <summary>
+    /// Read-only membership view that no operation reads; only its key is mapped.
+    /// </summary>
+    public class vw_aspnet_Roles
+    {
+        public System.Guid RoleId { get; set; }
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Configuration;
+using System.Data.SQLite;
+using System.IO;
+using System.ServiceModel;
+using DalveLix.Models;
+using Xunit;
+
+namespace DalveLix.Tests
+{
+    /// <summary>
+    /// One host for the whole run, opened as Program opens it, over a fresh database made from
+    /// db/schema.sql, and a client channel to it.
+    /// </summary>
+    public class HostFixture : IDisposable
+    {
+        readonly ServiceHost host;
+        readonly ChannelFactory<IVeriServis> factory;
+        public IVeriServis Client { get; }
+
+        public HostFixture()
+        {
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "db", "schema.sql")))
+                dir = Path.GetDirectoryName(dir);
+            var cs = ConfigurationManager.ConnectionStrings["CMS_PanelContext"].ConnectionString;
+            var file = new SQLiteConnectionStringBuilder(cs).DataSource;
+            File.Delete(file);
+            using (var db = new SQLiteConnection(cs))
+            using (var cmd = db.CreateCommand())
+            {
+                db.Open();
+                cmd.CommandText = File.ReadAllText(Path.Combine(dir, "db", "schema.sql"));
+                cmd.ExecuteNonQuery();
+            }
+            var adres = ConfigurationManager.AppSettings["ServisAdresi"];
+            host = Program.Ac(adres);
+            factory = new ChannelFactory<IVeriServis>(new BasicHttpBinding { MaxReceivedMessageSize = 1 << 24 }, adres);
+            Client = factory.CreateChannel();
+        }
+
+        /// <summary>Adds the given entities through the service's own context.</summary>
+        public static void Ekle(params object[] kayitlar)
+        {
+            using (var db = new CMS_PanelContext())
+            {
+                foreach (var k in kayitlar) db.Set(k.GetType()).Add(k);
+                db.SaveChanges();
+            }
+        }
+
+        public void Dispose()
+        {
+            factory.Close();
+            host.Close();
+        }
+    }
+
+    [CollectionDefinition("host")]
+    public class HostCollection : ICollectionFixture<HostFixture> { }
+}
