@@ -1353,10 +1353,7 @@ namespace DalveLix
 
         public List<M_Urunler> KategoriyeGoreUrunler(int firmaID, int dilId, int kategoriId)
         {
-            var dil = _context.Sabitler.Where(d => d.Id == dilId).Select(d => d.Parametre).FirstOrDefault();
-
-
-            return null;
+            return new M_Urunler().Getir(new Filtre { FirmaId = firmaID, DilId = dilId, KategoriId = kategoriId });
         }
 
         public List<M_Firmalar> FirmaBilgileri()
