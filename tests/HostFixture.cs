@@ -17,12 +17,19 @@ namespace DalveLix.Tests
         readonly ServiceHost host;
         readonly ChannelFactory<IVeriServis> factory;
         public IVeriServis Client { get; }
+        /// <summary>The checkout's root folder.</summary>
+        public static readonly string Kok = KokBul();
 
-        public HostFixture()
+        static string KokBul()
         {
             var dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "db", "schema.sql")))
                 dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        public HostFixture()
+        {
             var cs = ConfigurationManager.ConnectionStrings["CMS_PanelContext"].ConnectionString;
             var file = new SQLiteConnectionStringBuilder(cs).DataSource;
             File.Delete(file);
@@ -30,7 +37,7 @@ namespace DalveLix.Tests
             using (var cmd = db.CreateCommand())
             {
                 db.Open();
-                cmd.CommandText = File.ReadAllText(Path.Combine(dir, "db", "schema.sql"));
+                cmd.CommandText = File.ReadAllText(Path.Combine(Kok, "db", "schema.sql"));
                 cmd.ExecuteNonQuery();
             }
             var adres = ConfigurationManager.AppSettings["ServisAdresi"];
