@@ -956,6 +956,8 @@ namespace DalveLix
 
         public Urunler UrunResim(int firmaId, int urunId, int dilId)
         {
+            // The entity itself goes to the caller: a plain Urunler, not a lazy-loading proxy.
+            _context.Configuration.ProxyCreationEnabled = false;
             var dil = _context.Sabitler.Where(d => d.Id == dilId).Select(d => d.Parametre).FirstOrDefault();
             var getir = _context.Urunlers.Where(u => u.Id == urunId && u.FirmaId == firmaId && u.Dil == dil && u.Onay == true && u.Durum == true).FirstOrDefault();
 

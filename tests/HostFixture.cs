@@ -56,6 +56,20 @@ namespace DalveLix.Tests
             }
         }
 
+        /// <summary>
+        /// A new company with two languages, the slots Dil1 and Dil2, as Sabitler rows of Tur
+        /// "Diller"; returns its id and the two language ids.
+        /// </summary>
+        public static (int Id, int Dil1, int Dil2) Firma(string ad = "Firma")
+        {
+            var firma = new Firmalar { FirmaAdi = ad, IsAktif = true };
+            Ekle(firma);
+            var dil1 = new Sabitler { FirmaId = firma.Id, Parametre = "Dil1", Deger = "Türkçe", Tur = "Diller", Onay = true, Durum = true };
+            var dil2 = new Sabitler { FirmaId = firma.Id, Parametre = "Dil2", Deger = "English", Tur = "Diller", Onay = true, Durum = true };
+            Ekle(dil1, dil2);
+            return (firma.Id, dil1.Id, dil2.Id);
+        }
+
         public void Dispose()
         {
             factory.Close();
