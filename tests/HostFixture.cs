@@ -1,8 +1,11 @@
 using System;
 using System.Configuration;
 using System.Data.SQLite;
+using System.Diagnostics;
 using System.IO;
+using System.Net.Sockets;
 using System.ServiceModel;
+using System.Threading;
 using DalveLix.Models;
 using Xunit;
 
@@ -44,6 +47,19 @@ namespace DalveLix.Tests
             host = Program.Ac(adres);
             factory = new ChannelFactory<IVeriServis>(new BasicHttpBinding { MaxReceivedMessageSize = 1 << 24 }, adres);
             Client = factory.CreateChannel();
+        }
+
+        /// <summary>Starts stubs/BETIK with Debian's python3 and waits until it listens on the port.</summary>
+        public static Process Baslat(int port, string betik, params object[] args)
+        {
+            var islem = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                Path.Combine(Kok, "stubs", betik) + " " + string.Join(" ", args)) { UseShellExecute = false });
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("localhost", port)) break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            return islem;
         }
 
         /// <summary>Adds the given entities through the service's own context.</summary>

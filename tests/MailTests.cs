@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Net.Sockets;
-using System.Threading;
 using DalveLix.ListModel;
 using DalveLix.Models;
 using Xunit;
@@ -21,14 +19,8 @@ namespace DalveLix.Tests
         public SmtpStub()
         {
             var stubs = Path.Combine(HostFixture.Kok, "stubs");
-            islem = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                string.Join(" ", Path.Combine(stubs, "smtp_server.py"), Port, "site@acme.test", "gizli",
-                    Path.Combine(stubs, "localhost.crt"), Path.Combine(stubs, "localhost.key"), Klasor)) { UseShellExecute = false });
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("localhost", Port)) return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            islem = HostFixture.Baslat(Port, "smtp_server.py", Port, "site@acme.test", "gizli",
+                Path.Combine(stubs, "localhost.crt"), Path.Combine(stubs, "localhost.key"), Klasor);
         }
 
         /// <summary>Each message taken: its headers, then its base64 body decoded.</summary>
