@@ -22,6 +22,9 @@ namespace DalveLix.Tests
         public IVeriServis Client { get; }
         /// <summary>The checkout's root folder.</summary>
         public static readonly string Kok = KokBul();
+        static readonly string Baglanti = ConfigurationManager.ConnectionStrings["CMS_PanelContext"].ConnectionString;
+        /// <summary>The full path of the test database file.</summary>
+        public static readonly string Veritabani = Path.GetFullPath(new SQLiteConnectionStringBuilder(Baglanti).DataSource);
 
         static string KokBul()
         {
@@ -33,10 +36,8 @@ namespace DalveLix.Tests
 
         public HostFixture()
         {
-            var cs = ConfigurationManager.ConnectionStrings["CMS_PanelContext"].ConnectionString;
-            var file = new SQLiteConnectionStringBuilder(cs).DataSource;
-            File.Delete(file);
-            using (var db = new SQLiteConnection(cs))
+            File.Delete(Veritabani);
+            using (var db = new SQLiteConnection(Baglanti))
             using (var cmd = db.CreateCommand())
             {
                 db.Open();

@@ -1,8 +1,5 @@
 using System;
-using System.Configuration;
-using System.Data.SQLite;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using DalveLix.ListModel;
 using DalveLix.Models;
@@ -13,8 +10,8 @@ namespace DalveLix.Tests
     /// <summary>Runs stubs/sqlserver.py over the test database, where the SiteSearch setting points.</summary>
     public class SqlServerStub : IDisposable
     {
-        readonly Process islem = HostFixture.Baslat(8714, "sqlserver.py", Path.GetFullPath(new SQLiteConnectionStringBuilder(
-            ConfigurationManager.ConnectionStrings["CMS_PanelContext"].ConnectionString).DataSource), 8714);
+        public const int Port = 8714;
+        readonly Process islem = HostFixture.Baslat(Port, "sqlserver.py", HostFixture.Veritabani, Port);
 
         public void Dispose() { islem.Kill(); }
     }
