@@ -36,5 +36,18 @@ namespace DalveLix.Tests
             Assert.Equal(new[] { "1.jpg", "2.jpg" }, servis.UrunGaleriResimleri(firma.Id, 501, tur.Id, firma.Dil1).Select(r => r.Resim));
             Assert.Null(servis.UrunGaleriResimleri(firma.Id, 502, tur.Id, firma.Dil1));
         }
+
+        [Fact]
+        public void A_gallery_type_alone_keeps_its_galleries_and_a_language_of_another_company_gives_none()
+        {
+            var firma = HostFixture.Firma();
+            var baska = HostFixture.Firma();
+            Galeri Galeri(string ad, int galeriTurId) => new Galeri { FirmaId = firma.Id, GaleriTurId = galeriTurId, GaleriAd = ad, Dil = "Dil1", Onay = true, Durum = true };
+            HostFixture.Ekle(Galeri("Tür 1", 1), Galeri("Tür 2", 2));
+
+            Assert.Equal(new[] { "Tür 1" }, servis.GalerilerGetir(new Filtre { FirmaId = firma.Id, DilId = firma.Dil1, GaleriTurId = 1 }).Select(g => g.GaleriAd));
+            Assert.Equal(2, servis.GalerilerGetir(new Filtre { FirmaId = firma.Id, DilId = firma.Dil1 }).Count);
+            Assert.Empty(servis.GalerilerGetir(new Filtre { FirmaId = firma.Id, DilId = baska.Dil1 }));
+        }
     }
 }

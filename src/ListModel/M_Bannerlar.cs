@@ -63,7 +63,7 @@ namespace DalveLix.ListModel
         public List<M_Bannerlar> Getir(Filtre veri)
         {
             List<M_Bannerlar> Veriler = new List<M_Bannerlar>();
-            CMS_PanelContext Model = new CMS_PanelContext();
+            using CMS_PanelContext Model = new CMS_PanelContext();
 
             // Unlike the sub-category lookup, the language row here need not be approved or
             // active.

@@ -59,14 +59,16 @@ namespace DalveLix.ListModel
         public List<M_Galeri> Getir(Filtre veri)
         {
             List<M_Galeri> GaleriListesi = new List<M_Galeri>();
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
 
             List<Galeri> Galeri = new List<Galeri>();
-            // Dil is only read inside the query lambdas, never checked for null; the language row
-            // must exist, approved and active, for this company, or the first query that runs
-            // cannot use Dil.Parametre.
+            // The language row must exist, approved and active, for this company; else the list is
+            // empty.
             V_Sabitler_Diller Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId && x.Onay == true && x.Durum == true);
+
+            if (Dil == null)
+                return GaleriListesi;
 
             // A gallery type of zero or less skips this step, so the type filter is not applied at
             // all.
@@ -106,10 +108,8 @@ namespace DalveLix.ListModel
                 
             }
 
-            // With neither page nor product set, this replaces any type-filtered list with every
-            // gallery for the company and language, so a GaleriTurId filter has no effect on its
-            // own.
-            if (veri.SayfaId == 0 && veri.UrunId == 0)
+            // With neither type, page nor product set, every gallery for the company and language.
+            if (veri.SayfaId == 0 && veri.UrunId == 0 && veri.GaleriTurId <= 0)
             {
                 Galeri = db.Galeris.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).OrderBy(x => x.SiraNo).ToList();
             }

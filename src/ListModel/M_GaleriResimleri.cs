@@ -38,7 +38,7 @@ namespace DalveLix.ListModel
         public List<M_GaleriResimleri> Getir(Filtre veri)
         {
             List<M_GaleriResimleri> GaleriListesi = new List<M_GaleriResimleri>();
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
 
             List<GaleriResimler> GaleriResim = new List<GaleriResimler>();

@@ -34,7 +34,7 @@ namespace DalveLix.ListModel
         {
             // This list is never used; the query result is returned instead.
             List<M_GaleriTurleri> Veriler = new List<M_GaleriTurleri>();
-            CMS_PanelContext Model = new CMS_PanelContext();
+            using CMS_PanelContext Model = new CMS_PanelContext();
 
             return Model.GaleriTurs.Where(x => x.FirmaId == veri.FirmaId && x.Onay == true).ToList().Cast<GaleriTur>().Select(dt => new M_GaleriTurleri
             {

@@ -60,7 +60,7 @@ namespace DalveLix.ListModel
         {
             List<M_Paralaxlar> model = new List<M_Paralaxlar>();
 
-            CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext sb = new CMS_PanelContext();
 
             // Matching on FirmaId as well as Id keeps one company from reading another company's
             // language.

@@ -60,7 +60,7 @@ namespace DalveLix.ListModel
         {
             List<M_PopUplar> model = new List<M_PopUplar>();
 
-            CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext sb = new CMS_PanelContext();
 
             // Both FirmaId and DilId must match, so a DilId from another company gives an empty
             // result.

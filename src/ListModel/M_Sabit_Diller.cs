@@ -40,7 +40,7 @@ namespace DalveLix.ListModel
         {
             List<M_Sabit_Diller> model = new List<M_Sabit_Diller>();
 
-            CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext sb = new CMS_PanelContext();
 
             // Rows with a null Onay or Durum are excluded by the == true comparisons.
             return sb.V_Sabitler_Diller.Where(x => x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).ToList().Cast<V_Sabitler_Diller>().Select(dt => new M_Sabit_Diller()

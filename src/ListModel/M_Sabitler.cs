@@ -37,7 +37,7 @@ namespace DalveLix.ListModel
         /// </summary>
         public List<M_Sabitler> Getir(Filtre veri)
         {
-            CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext sb = new CMS_PanelContext();
 
             List<M_Sabitler> model = new List<M_Sabitler>();
 

@@ -63,10 +63,12 @@ namespace DalveLix.ListModel
         public List<M_SosyalAglar> Getir(Filtre veri)
         {
             List<M_SosyalAglar> lst = new List<M_SosyalAglar>();
-            CMS_PanelContext db = new CMS_PanelContext();
-            // The language row must belong to the same company; if no row matches, DilP is null
-            // and reading DilP.Parametre in the next query throws a NullReferenceException.
+            using CMS_PanelContext db = new CMS_PanelContext();
+            // The language row must belong to the same company; if no row matches, the list is empty.
             var DilP = db.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
+
+            if (DilP == null)
+                return lst;
             // Filtering and ordering run in the database; the projection runs in memory after
             // ToList. The source column PopUpBaslangıcTarih is spelled with a dotless i, unlike
             // the property it fills.
