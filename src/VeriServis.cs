@@ -165,7 +165,7 @@ namespace DalveLix
 
         public string MailGonder(EpostaVeri veri)
         {
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             // All five SMTP settings are read per company. Unless every one is present and
             // non-empty, nothing is sent and an empty string is returned.
             var AliciEmail = db.V_Sabitler_SiteAyarlari.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Parametre == "AliciEmail");
@@ -220,7 +220,7 @@ namespace DalveLix
 
             if (aliciEmail != "" && emailSunucu != "" && emailKullaniciAdi != "" && emailPort != "" && emailSifre != "")
             {
-                MailMessage mailMesaji = new MailMessage();
+                using MailMessage mailMesaji = new MailMessage();
 
                 // The sender address is the SMTP user name. This value must be a valid address, or
                 // the MailAddress constructor throws before the try block.
@@ -253,7 +253,7 @@ namespace DalveLix
                 }
 
 
-                SmtpClient smtp = new SmtpClient();
+                using SmtpClient smtp = new SmtpClient();
 
 
                 smtp.Credentials = new NetworkCredential(emailKullaniciAdi, emailSifre);
@@ -318,7 +318,7 @@ namespace DalveLix
                 new DilSabiti { DilName = "Dil8", DilKisaltma = "pt" }
             };
 
-            var _context = new CMS_PanelContext();
+            using var _context = new CMS_PanelContext();
 
             string yeniDomain = domain;
 
@@ -433,7 +433,7 @@ namespace DalveLix
 
         public string FirmaEposta(int firmaId)
         {
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
             var fEmail = db.Firmalars.Where(x => x.Id == firmaId).FirstOrDefault();
 
@@ -628,6 +628,7 @@ namespace DalveLix
                      && s.Dil == dil
                      && s.Onay == true
                      && s.Durum == true
+                     && kvkkSayfaTurId != null
                      && s.SayfaTurId == kvkkSayfaTurId);
 
             int? kvkkSayfaId = kvkkSayfalarIdQuery?.Id;
@@ -911,9 +912,10 @@ namespace DalveLix
 
             var result = new M_GaleriResimleri();
 
-            // If dilId does not belong to firmaId, Dil is null and building the gallery query
-            // throws NullReferenceException.
+            // If dilId does not belong to firmaId, there is no gallery.
             var Dil = _context.V_Sabitler_Diller.FirstOrDefault(x => x.Id == dilId && x.FirmaId == firmaId);
+            if (Dil == null)
+                return null;
             var galeri = _context.Galeris.Where(g =>
             g.FirmaId == firmaId &&
             g.GaleriTurId == galeriTurId
@@ -987,11 +989,11 @@ namespace DalveLix
                 .FirstOrDefault();
 
             Sabitler formArkaPlan = _context.Sabitler
-                .Where(x => x.FirmaId == firmaId && x.Parametre == "AnaBaslikRengi")
+                .Where(x => x.FirmaId == firmaId && x.Parametre == "FormAlaniArkaPlanRengi")
                 .FirstOrDefault();
 
             Sabitler ustMenuRengi = _context.Sabitler
-                .Where(x => x.FirmaId == firmaId && x.Parametre == "UstMenuColor")
+                .Where(x => x.FirmaId == firmaId && x.Parametre == "AnaBaslikRengi")
                 .FirstOrDefault();
 
             Sabitler ustMenu = _context.Sabitler

@@ -49,12 +49,14 @@ namespace DalveLix.Tests
         {
             var firma = HostFixture.Firma();
             HostFixture.Ekle(Sabit(firma.Id, "UstMenuColor", "#111"), Sabit(firma.Id, "ButonRengi", "#222"),
+                Sabit(firma.Id, "AnaBaslikRengi", "#333"), Sabit(firma.Id, "FormAlaniArkaPlanRengi", "#444"),
                 Sabit(firma.Id, "SiteFont", "Arial"), Sabit(firma.Id, "UstMenuFont", "Roboto"), Sabit(firma.Id, "AltMenuFont", "Lato"), Sabit(firma.Id, "BaslikFont", "Oswald"),
                 Sabit(firma.Id, "FooterIcerik", "Alt yazı", "Dil1"), Sabit(firma.Id, "FooterLogo", "alt.png", "Dil1"), Sabit(firma.Id, "FooterLink", "/iletisim", "Dil1"),
                 Sabit(firma.Id, "FooterIcerik", "Footer", "Dil2"));
 
             var renk = servis.RenkGetir(firma.Id);
             Assert.Equal(("#111", "#222", null), (renk.UstMenuColor, renk.ButonRengi, renk.BaslikRengi));
+            Assert.Equal(("#333", "#444"), (renk.AnaBaslikRengi, renk.FormAlaniArkaPlanRengi));
             var font = servis.FontGetir(firma.Id);
             Assert.Equal(("Arial", "Roboto", "Lato", "Oswald"), (font.SiteFont, font.UstMenuFont, font.AltMenuFont, font.BaslikFont));
             var footer = servis.FooterGetir(firma.Id, firma.Dil1);
