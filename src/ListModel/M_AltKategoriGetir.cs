@@ -69,8 +69,8 @@ namespace DalveLix.ListModel
         public List<M_AltKategoriGetir> Getir(Filtre veri)
         {
             List<M_AltKategoriGetir> Veriler = new List<M_AltKategoriGetir>();
-            // A new context per call; it is not disposed here.
-            CMS_PanelContext Model = new CMS_PanelContext();
+            // A new context per call, disposed when the call ends.
+            using CMS_PanelContext Model = new CMS_PanelContext();
 
             // The language must belong to the same company and be approved and active, otherwise
             // nothing is returned.

@@ -63,7 +63,7 @@ namespace DalveLix.ListModel
         public List<M_KategoriGetir> Getir(Filtre veri)
         {
             List<M_KategoriGetir> Kategoriler = new List<M_KategoriGetir>();
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             // The language row gives the Parametre value that UrunKategori.Dil is compared to; it
             // must be approved and active for this company.
             V_Sabitler_Diller Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true);

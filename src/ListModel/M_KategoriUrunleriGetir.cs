@@ -97,7 +97,7 @@ namespace DalveLix.ListModel
             List<M_KategoriUrunleriGetir> LISTE = new List<M_KategoriUrunleriGetir>();
 
             // A new context is created on every call, so each request reads current data.
-            CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext sb = new CMS_PanelContext();
 
             // The language is looked up by both Id and FirmaId, so a DilId that belongs to another
             // company yields no language and an empty result.

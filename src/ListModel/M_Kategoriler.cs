@@ -63,7 +63,7 @@ namespace DalveLix.ListModel
         public List<M_Kategoriler> Getir(Filtre veri)
         {
             List<M_Kategoriler> Kategoriler = new List<M_Kategoriler>();
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             // Only a language row that is approved and active and belongs to the requested company
             // makes any categories load.
             V_Sabitler_Diller Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true && x.Onay==true);

@@ -79,8 +79,8 @@ namespace DalveLix.ListModel
         public List<M_SayfaTurleri> Getir(Filtre veri)
         {
             List<M_SayfaTurleri> lst = new List<M_SayfaTurleri>();
-            // A new context is created on each call and not disposed here.
-            CMS_PanelContext db = new CMS_PanelContext();
+            // A new context is created on each call and disposed when it ends.
+            using CMS_PanelContext db = new CMS_PanelContext();
             // ToList runs the query once; the filter and ordering happen in the database, so rows
             // with a null SiraNo are placed by the database's null ordering.
             var queryTur = db.SayfaTurs.Where(x => x.FirmaId == veri.FirmaId).OrderBy(x => x.SiraNo).ToList();

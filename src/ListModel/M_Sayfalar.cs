@@ -158,7 +158,7 @@ namespace DalveLix.ListModel
         public List<M_Sayfalar> Getir(Filtre veri)
         {
             List<M_Sayfalar> model = new List<M_Sayfalar>();
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             List<Sayfalar> list = new List<Sayfalar>();
 
             // Both DilId and FirmaId must be positive. Otherwise, or when the language is not
@@ -277,7 +277,7 @@ namespace DalveLix.ListModel
         /// </summary>
         public M_Sayfalar Getir_tek_ById(Filtre veri)
         {
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             // This placeholder is returned as is only when the language lookup fails. Otherwise it
             // is replaced by the query result, which may be null.
             M_Sayfalar model = new M_Sayfalar();
@@ -408,7 +408,7 @@ namespace DalveLix.ListModel
         /// </summary>
         public M_Sayfalar Getir_tek_ByURL(Filtre veri)
         {
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             M_Sayfalar model = new M_Sayfalar();
             // The language is resolved per company in the same way as in Getir, so the language Id
             // alone is not enough.
@@ -526,7 +526,7 @@ namespace DalveLix.ListModel
         /// </summary>
         public M_Sayfalar Getir_tek(Filtre veri)
         {
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             M_Sayfalar model = new M_Sayfalar();
             var Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId);
             if (Dil != null)

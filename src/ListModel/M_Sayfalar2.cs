@@ -256,7 +256,7 @@ namespace DalveLix.ListModel
         {
             // The context is created for this call only, so each request sees the data as it is
             // when the query runs.
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             // Every branch below assigns a list, so the method never returns null. When no row
             // matches the company and approval filter, the caller gets an empty list.
             List<M_Sayfalar2> veriler = new List<M_Sayfalar2>();

@@ -30,11 +30,11 @@ namespace DalveLix.ListModel
         public List<M_SearchViewModel> Getir(Filtre veri)
         {
 
-            Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
+            using Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
             // Dil is looked up here but the SQL resolves the language itself from @Dil through the
             // sabitler table, so the two must name the same language row.
             Models.V_Sabitler_Diller Dil = entity.V_Sabitler_Diller.Where(x => x.FirmaId == veri.FirmaId && x.Id==veri.DilId && x.Onay == true && x.Durum == true).FirstOrDefault();
-            System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["SiteSearch"].ConnectionString);
+            using System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["SiteSearch"].ConnectionString);
             conn.Open();
             // UNION also removes duplicate rows across the two halves. Both halves must keep the
             // same column list and order for the union and for the reader below.

@@ -27,7 +27,7 @@ namespace DalveLix.ListModel
         public List<M_UrunKategoriBaglama> Getir(int urunId)
         {
             List<M_UrunKategoriBaglama> lst = new List<M_UrunKategoriBaglama>();
-            CMS_PanelContext db = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
             // The query runs at ToList; the trailing comma in the initializer is allowed by C#.
             lst = db.UrunKategoriBaglama.Where(x => x.UrunId == urunId).ToList().Cast<UrunKategoriBaglama>()
                 .Select(dt => new M_UrunKategoriBaglama

@@ -95,7 +95,7 @@ namespace DalveLix.ListModel
         public List<M_Urunler> Getir(Filtre veri)
         {
             List<M_Urunler> result = new List<M_Urunler>();
-            Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
+            using Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
             // The language row must belong to the same company; a DilId from another company
             // yields no match and so an empty result rather than another company's products.
             Models.V_Sabitler_Diller Dil= entity.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId==veri.FirmaId).FirstOrDefault();
@@ -158,7 +158,7 @@ namespace DalveLix.ListModel
         public M_Urunler UrunSec(Filtre veri)
         {
             M_Urunler result = new M_Urunler();
-            Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
+            using Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
             Models.V_Sabitler_Diller Dil = entity.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId==veri.FirmaId).FirstOrDefault();
             if(Dil!=null)
             {
@@ -205,7 +205,7 @@ namespace DalveLix.ListModel
         public List<M_Urunler> UrunlerAra(Filtre veri)
         {
             List<M_Urunler> result = new List<M_Urunler>();
-            Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
+            using Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
             Models.V_Sabitler_Diller Dil = entity.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId).FirstOrDefault();
             if (Dil != null)
             {
