@@ -2,7 +2,6 @@ using System.Linq;
 using System.Net.Mail;
 using DalveLix.ListModel;
 using DalveLix.Models;
-using DalveLix;
 using System.Net;
 using System.Collections.Generic;
 using System;
@@ -29,7 +28,6 @@ namespace DalveLix
 
         public List<M_Sayfalar> SayfalarGetir(Filtre veri)
         {
-            var result = new List<M_Sayfalar>();
             M_Sayfalar mSayfalar = new M_Sayfalar();
             return mSayfalar.Getir(veri);
         }
@@ -37,7 +35,7 @@ namespace DalveLix
         public M_Sayfalar SayfaGetir(Filtre veri)
         {
             M_Sayfalar mSayfalar = new M_Sayfalar();
-            M_Sayfalar result = new M_Sayfalar();
+            M_Sayfalar result;
             // Lookup priority is URL first, then a non-zero SayfaId, then the default page for the
             // filter.
             if (!string.IsNullOrEmpty(veri.URL))
@@ -60,49 +58,42 @@ namespace DalveLix
 
         public List<M_SayfaTurleri> SayfaTurleriGetir(Filtre veri)
         {
-            var result = new List<M_SayfaTurleri>();
             M_SayfaTurleri mSayfaTurleri = new M_SayfaTurleri();
             return mSayfaTurleri.Getir(veri);
         }
 
         public List<M_Sabitler> SabitlerGetir(Filtre veri)
         {
-            var result = new List<M_Sabitler>();
-            M_Sabitler mSablitler = new M_Sabitler();
-            return mSablitler.Getir(veri);
+            M_Sabitler mSabitler = new M_Sabitler();
+            return mSabitler.Getir(veri);
         }
 
         public List<M_SosyalAglar> SosyalAglarGetir(Filtre veri)
         {
-            var result = new List<M_SosyalAglar>();
             M_SosyalAglar mSosyalAglar = new M_SosyalAglar();
             return mSosyalAglar.Getir(veri);
         }
 
         public List<M_Bannerlar> BannerlarGetir(Filtre veri)
         {
-            var result = new List<M_Bannerlar>();
             M_Bannerlar mBannerlar = new M_Bannerlar();
             return mBannerlar.Getir(veri);
         }
 
         public List<M_PopUplar> PopUplarGetir(Filtre veri)
         {
-            var result = new List<M_PopUplar>();
             M_PopUplar mPopUplar = new M_PopUplar();
             return mPopUplar.Getir(veri);
         }
 
         public List<M_Paralaxlar> ParalaxlarGetir(Filtre veri)
         {
-            var result = new List<M_Paralaxlar>();
             M_Paralaxlar mParalaxlar = new M_Paralaxlar();
             return mParalaxlar.Getir(veri);
         }
 
         public List<M_Sabit_Diller> SabitDillerGetir(Filtre veri)
         {
-            var result = new List<M_Sabit_Diller>();
             M_Sabit_Diller mSabitDiller = new M_Sabit_Diller();
             return mSabitDiller.Getir(veri);
         }
@@ -110,55 +101,47 @@ namespace DalveLix
 
         public List<M_Kategoriler> KategorilerGetir(Filtre veri)
         {
-            var result = new List<M_Kategoriler>();
             M_Kategoriler mKategoriler = new M_Kategoriler();
             return mKategoriler.Getir(veri);
         }
 
         public List<M_KategoriGetir> KategoriGetir(Filtre veri)
         {
-            var result = new List<M_KategoriGetir>();
             M_KategoriGetir mKategoriGetir = new M_KategoriGetir();
             return mKategoriGetir.Getir(veri);
         }
 
         public List<M_AltKategoriGetir> AltKategoriGetir(Filtre veri)
         {
-            var result = new List<M_AltKategoriGetir>();
             M_AltKategoriGetir mAltKategoriGetir = new M_AltKategoriGetir();
             return mAltKategoriGetir.Getir(veri);
         }
 
         public List<M_GaleriTurleri> GaleriTurleriGetir(Filtre veri)
         {
-            var result = new List<M_GaleriTurleri>();
             M_GaleriTurleri mGaleriTurleri = new M_GaleriTurleri();
             return mGaleriTurleri.Getir(veri);
         }
         public List<M_GaleriResimleri> GaleriResimleriGetir(Filtre veri)
         {
-            var result = new List<M_GaleriResimleri>();
             M_GaleriResimleri mGaleriResimleri = new M_GaleriResimleri();
             return mGaleriResimleri.Getir(veri);
         }
 
         public List<M_Galeri> GalerilerGetir(Filtre veri)
         {
-            var result = new List<M_Galeri>();
             M_Galeri mGaleri = new M_Galeri();
             return mGaleri.Getir(veri);
         }
 
         public List<M_Urunler> UrunlerGetir(Filtre veri)
         {
-            var result = new List<M_Urunler>();
             M_Urunler mUrun = new M_Urunler();
             return mUrun.Getir(veri);
         }
 
         public M_Urunler UrunGetir(Filtre veri)
         {
-            M_Urunler result = new M_Urunler();
             M_Urunler mUrun = new M_Urunler();
             return mUrun.UrunSec(veri);
         }
@@ -287,18 +270,17 @@ namespace DalveLix
 
         public List<M_Urunler> UrunAra(Filtre veri)
         {
-            var result = new List<M_Urunler>();
-            M_Urunler mUruns = new M_Urunler();
-            return mUruns.UrunlerAra(veri);
+            M_Urunler mUrunler = new M_Urunler();
+            return mUrunler.UrunlerAra(veri);
         }
 
         public List<M_SearchViewModel> SiteSearch(Filtre veri)
         {
-            var result = new M_SearchViewModel();
+            var mSearchViewModel = new M_SearchViewModel();
 
            
 
-            return result.Getir(veri);
+            return mSearchViewModel.Getir(veri);
         }
 
         public FirmaViewModel FirmaGetir(string domain)
@@ -318,7 +300,7 @@ namespace DalveLix
                 new DilSabiti { DilName = "Dil8", DilKisaltma = "pt" }
             };
 
-            using var _context = new CMS_PanelContext();
+            using var db = new CMS_PanelContext();
 
             string yeniDomain = domain;
 
@@ -346,7 +328,7 @@ namespace DalveLix
 
             // The normalised host must equal DomainName exactly. A port, a path or a second
             // trailing slash left in the input gives no match.
-            var firmaDomain = _context.Domains.Where(x => x.DomainName == yeniDomain).FirstOrDefault();
+            var firmaDomain = db.Domains.Where(x => x.DomainName == yeniDomain).FirstOrDefault();
 
             if (firmaDomain != null)
             {
@@ -356,20 +338,20 @@ namespace DalveLix
 
                 // A company may define slots beyond the eight base ones through "DilKisaltma"
                 // rows. Adding them here lets the join below resolve those extra slots too.
-                var additionalDiller = _context.Sabitler
+                var additionalDiller = db.Sabitler
                     .Where(s => s.FirmaId == firmaId && s.Parametre == "DilKisaltma" && !baseLanguages.Contains(s.Dil))
                     .Select(s => new DilSabiti { DilName = s.Dil, DilKisaltma = s.Deger })
                     .ToList();
 
                 diller.AddRange(additionalDiller);
 
-                var firmaDetay = _context.Firmalars.Where(x => x.Id == firmaId).FirstOrDefault();
+                var firmaDetay = db.Firmalars.Where(x => x.Id == firmaId).FirstOrDefault();
 
                 // A company's enabled languages are the Sabitler rows with no Dil and Durum true.
                 // In these rows Parametre holds the slot name and Deger the display name. ToList
                 // is needed because diller is an in-memory list, so the join runs on the client.
                 // Rows whose Parametre matches no slot in diller are dropped.
-                var firmaDiller = _context.Sabitler
+                var firmaDiller = db.Sabitler
                     .Where(x => x.FirmaId == firmaId && x.Dil == null && x.Durum == true)
                     .ToList()
                     .Join(diller, s => s.Parametre, sd => sd.DilName, (s, sd) => new DilViewModel
@@ -382,7 +364,7 @@ namespace DalveLix
 
                 // Tema, Css and Footer are each null when the company has no matching row through
                 // its foreign key.
-                var tema = _context.Firmalars.Where(f => f.Id == firmaId).Join(_context.Temalar, f => f.TemaId, t => t.Id, (f, t) => new TemalarViewModel
+                var tema = db.Firmalars.Where(f => f.Id == firmaId).Join(db.Temalar, f => f.TemaId, t => t.Id, (f, t) => new TemalarViewModel
                 {
                     Id = t.Id,
                     IsDefault = t.IsDefault,
@@ -390,7 +372,7 @@ namespace DalveLix
                     TemaName = t.TemaName
                 }).FirstOrDefault();
 
-                var css = _context.Firmalars.Where(f => f.Id == firmaId).Join(_context.Css, f => f.CssId, c => c.Id, (f, c) => new CssViewModel
+                var css = db.Firmalars.Where(f => f.Id == firmaId).Join(db.Css, f => f.CssId, c => c.Id, (f, c) => new CssViewModel
                 {
                     Id = c.Id,
                     CssLayout = c.CssLayout,
@@ -400,7 +382,7 @@ namespace DalveLix
                 }).FirstOrDefault();
 
 
-                var footer = _context.Firmalars.Where(f => f.Id == firmaId).Join(_context.Footer, f => f.FooterId, fo => fo.Id, (f, fo) => new FooterViewModel
+                var footer = db.Firmalars.Where(f => f.Id == firmaId).Join(db.Footer, f => f.FooterId, fo => fo.Id, (f, fo) => new FooterViewModel
                 {
                     Id = fo.Id,
                     IsDefault = fo.IsDefault,
@@ -435,11 +417,11 @@ namespace DalveLix
         {
             using CMS_PanelContext db = new CMS_PanelContext();
 
-            var fEmail = db.Firmalars.Where(x => x.Id == firmaId).FirstOrDefault();
+            var firma = db.Firmalars.Where(x => x.Id == firmaId).FirstOrDefault();
 
 
             // Throws NullReferenceException when no company has this Id.
-            return fEmail.EPosta;
+            return firma.EPosta;
         }
 
 
@@ -559,10 +541,9 @@ namespace DalveLix
                 .Where(x => x.FirmaId == firmaId && x.Parametre == "HakkimizdaId" && x.Dil == dil)
                 .Select(x => x.Deger);
 
-            // An IQueryable is never null, so FirstOrDefault always runs. If no "HakkimizdaId" row
-            // exists, int.Parse throws ArgumentNullException. A non-numeric Deger throws
-            // FormatException.
-            string hakkimizdaIdString = hakkimizdaIdQuery != null ? hakkimizdaIdQuery.FirstOrDefault() : null;
+            // If no "HakkimizdaId" row exists, int.Parse throws ArgumentNullException. A
+            // non-numeric Deger throws FormatException.
+            string hakkimizdaIdString = hakkimizdaIdQuery.FirstOrDefault();
             int hakkimizdaId = int.Parse(hakkimizdaIdString);
 
             var hakkimizdaSayfaTurIdQuery = _context.Sayfalars
@@ -571,7 +552,7 @@ namespace DalveLix
 
             // When the page Id does not exist, this is null and .Value throws
             // InvalidOperationException.
-            int? hakkimizdaSayfaTurId = hakkimizdaSayfaTurIdQuery != null ? hakkimizdaSayfaTurIdQuery.FirstOrDefault() : null;
+            int? hakkimizdaSayfaTurId = hakkimizdaSayfaTurIdQuery.FirstOrDefault();
 
             return new SayfaAndSayfaTurModel
             {
@@ -591,7 +572,7 @@ namespace DalveLix
 
             // FirstOrDefault on an int projection yields 0 when no "Haberler" type exists. The
             // page query then looks for SayfaTurId 0, and the method returns 0 for both ids.
-            int? haberlerSayfaTurId = haberlerSayfaTurIdQuery != null ? haberlerSayfaTurIdQuery.FirstOrDefault() : (int?)null;
+            int? haberlerSayfaTurId = haberlerSayfaTurIdQuery.FirstOrDefault();
 
             // Haberler sayfalarını bulma
             var haberlerSayfaIdQuery = _context.Sayfalars
@@ -601,7 +582,7 @@ namespace DalveLix
                          && r.Durum == true)
                 .Select(r => r.Id);
 
-            int? haberlerSayfaId = haberlerSayfaIdQuery != null ? haberlerSayfaIdQuery.FirstOrDefault() : (int?)null;
+            int? haberlerSayfaId = haberlerSayfaIdQuery.FirstOrDefault();
 
             // 0 in either field means no matching type or active page.
             return new SayfaAndSayfaTurModel
@@ -650,14 +631,14 @@ namespace DalveLix
 
             // As with the "HakkimizdaId" lookup, a missing or non-numeric setting throws in
             // int.Parse, and a missing page throws in .Value.
-            string imalatlarimizIdString = imalatlarimizIdQuery != null ? imalatlarimizIdQuery.FirstOrDefault() : null;
+            string imalatlarimizIdString = imalatlarimizIdQuery.FirstOrDefault();
             int imalatlarimizId = int.Parse(imalatlarimizIdString);
 
             var imalatlarimizSayfaTurQuery = _context.Sayfalars
                 .Where(x => x.Id == imalatlarimizId)
                 .Select(x => x.SayfaTurId);
 
-            int? imalatlarimizSayfaTurId = imalatlarimizSayfaTurQuery != null ? imalatlarimizSayfaTurQuery.FirstOrDefault() : null;
+            int? imalatlarimizSayfaTurId = imalatlarimizSayfaTurQuery.FirstOrDefault();
 
             return new SayfaAndSayfaTurModel
             {
@@ -671,11 +652,11 @@ namespace DalveLix
             var dil = _context.Sabitler.Where(d => d.Id == dilId).Select(d => d.Parametre).FirstOrDefault();
 
             var referansIdQuery = _context.SayfaTurs.Where(r => r.FirmaId == firmaId && r.SayfaTurAdi == "Referanslar").Select(r => r.Id);
-            int? referansSayfaTurId = referansIdQuery != null ? referansIdQuery.FirstOrDefault() : (int?)null;
+            int? referansSayfaTurId = referansIdQuery.FirstOrDefault();
 
             var referansSayfaIdQuery = _context.Sayfalars.Where(r => r.FirmaId == firmaId && r.Dil == dil && r.SayfaTurId == referansSayfaTurId &&
             r.Durum == true).Select(r => r.Id);
-            int? referansSayfaId = referansSayfaIdQuery != null ? referansSayfaIdQuery.FirstOrDefault() : (int?)null;
+            int? referansSayfaId = referansSayfaIdQuery.FirstOrDefault();
 
             return new SayfaAndSayfaTurModel
             {
@@ -696,7 +677,7 @@ namespace DalveLix
 
 
 
-            string iletisimIdString = iletisimIdQuery != null ? iletisimIdQuery.FirstOrDefault() : null;
+            string iletisimIdString = iletisimIdQuery.FirstOrDefault();
             int iletisimId = int.Parse(iletisimIdString);
 
 
@@ -705,7 +686,7 @@ namespace DalveLix
                 .Where(x => x.Id == iletisimId)
                 .Select(x => x.SayfaTurId);
 
-            int? iletisimSayfaTurId = iletisimSayfaTurQuery != null ? iletisimSayfaTurQuery.FirstOrDefault() : null;
+            int? iletisimSayfaTurId = iletisimSayfaTurQuery.FirstOrDefault();
 
             return new SayfaAndSayfaTurModel
             {
@@ -882,7 +863,7 @@ namespace DalveLix
 
         public List<M_Urunler> UrunleriGetir(int firmaId, int dilId, int catId)
         {
-            var result = new M_Urunler();
+            var mUrun = new M_Urunler();
             Filtre filtre = new Filtre
             {
                 FirmaId = firmaId,
@@ -890,12 +871,12 @@ namespace DalveLix
                 KategoriId = catId
             };
 
-            return result.Getir(filtre);
+            return mUrun.Getir(filtre);
         }
 
         public M_Urunler UrunuGetir(int firmaId, int dilId, int urunId)
         {
-            var result = new M_Urunler();
+            var mUrun = new M_Urunler();
             Filtre filtre = new Filtre
             {
                 FirmaId = firmaId,
@@ -903,14 +884,12 @@ namespace DalveLix
                 UrunId = urunId
             };
 
-            return result.UrunSec(filtre);
+            return mUrun.UrunSec(filtre);
         }
 
         public List<M_GaleriResimleri> UrunGaleriResimleri(int firmaId, int urunId, int galeriTurId,int dilId)
         {
-            var urun = new Urunler();
-
-            var result = new M_GaleriResimleri();
+            var mGaleriResimleri = new M_GaleriResimleri();
 
             // If dilId does not belong to firmaId, there is no gallery.
             var Dil = _context.V_Sabitler_Diller.FirstOrDefault(x => x.Id == dilId && x.FirmaId == firmaId);
@@ -932,7 +911,7 @@ namespace DalveLix
                     GaleriId = galeri.Id
                 };
 
-                return result.Getir(filtre);
+                return mGaleriResimleri.Getir(filtre);
                     
             }
         
@@ -944,7 +923,7 @@ namespace DalveLix
         public List<M_Galeri> UrunResimleri(int firmaId, int urunId, int dilId)
         {
 
-            var result = new M_Galeri();
+            var mGaleri = new M_Galeri();
 
             Filtre filtre = new Filtre
             {
@@ -953,7 +932,7 @@ namespace DalveLix
                 DilId = dilId
             };
 
-            return result.Getir(filtre);
+            return mGaleri.Getir(filtre);
         }
 
         public Urunler UrunResim(int firmaId, int urunId, int dilId)
@@ -961,10 +940,10 @@ namespace DalveLix
             // The entity itself goes to the caller: a plain Urunler, not a lazy-loading proxy.
             _context.Configuration.ProxyCreationEnabled = false;
             var dil = _context.Sabitler.Where(d => d.Id == dilId).Select(d => d.Parametre).FirstOrDefault();
-            var getir = _context.Urunlers.Where(u => u.Id == urunId && u.FirmaId == firmaId && u.Dil == dil && u.Onay == true && u.Durum == true).FirstOrDefault();
+            var urun = _context.Urunlers.Where(u => u.Id == urunId && u.FirmaId == firmaId && u.Dil == dil && u.Onay == true && u.Durum == true).FirstOrDefault();
 
 
-            return getir;
+            return urun;
         }
 
         public ColorModel RenkGetir(int firmaId)
@@ -980,11 +959,11 @@ namespace DalveLix
                 .Where(x => x.FirmaId == firmaId && x.Parametre == "CizgiRengi")
                 .FirstOrDefault();
 
-            Sabitler vc = _context.Sabitler
+            Sabitler referansArkaplan = _context.Sabitler
                 .Where(x => x.FirmaId == firmaId && x.Parametre == "ReferansBackgroundColor")
                 .FirstOrDefault();
 
-            Sabitler hi = _context.Sabitler
+            Sabitler faaliyetlerimizArkaplan = _context.Sabitler
                 .Where(x => x.FirmaId == firmaId && x.Parametre == "FaaliyetlerimizBackgroundColor")
                 .FirstOrDefault();
 
@@ -992,7 +971,7 @@ namespace DalveLix
                 .Where(x => x.FirmaId == firmaId && x.Parametre == "FormAlaniArkaPlanRengi")
                 .FirstOrDefault();
 
-            Sabitler ustMenuRengi = _context.Sabitler
+            Sabitler anaBaslikRengi = _context.Sabitler
                 .Where(x => x.FirmaId == firmaId && x.Parametre == "AnaBaslikRengi")
                 .FirstOrDefault();
 
@@ -1036,7 +1015,7 @@ namespace DalveLix
                 .Where(x => x.FirmaId == firmaId && x.Parametre == "ButonHoverRengi")
                 .FirstOrDefault();
 
-            Sabitler butonHoverYazıRengi = _context.Sabitler
+            Sabitler butonHoverYaziRengi = _context.Sabitler
                 .Where(x => x.FirmaId == firmaId && x.Parametre == "ButonHoverYaziRengi")
                 .FirstOrDefault();
 
@@ -1068,10 +1047,10 @@ namespace DalveLix
             {
                 HakkimidaBackgroundColor = hakkimidaArkaplan?.Deger,
                 CizgiRengi = cizgiRengi?.Deger,
-                ReferansBackgroundColor = vc?.Deger,
-                FaaliyetlerimizBackgroundColor = hi?.Deger,
+                ReferansBackgroundColor = referansArkaplan?.Deger,
+                FaaliyetlerimizBackgroundColor = faaliyetlerimizArkaplan?.Deger,
                 FormAlaniArkaPlanRengi = formArkaPlan?.Deger,
-                AnaBaslikRengi = ustMenuRengi?.Deger,
+                AnaBaslikRengi = anaBaslikRengi?.Deger,
                 UstMenuColor = ustMenu?.Deger,
                 FooterYaziRengi = footerYazi?.Deger,
                 FooterBackgroundColor = footerArkaplan?.Deger,
@@ -1082,7 +1061,7 @@ namespace DalveLix
                 MobilMenuYaziRengi = mobilMenuYaziRengi?.Deger,
                 ButonRengi = butonRengi?.Deger,
                 ButonHoverRengi = butonHoverRengi?.Deger,
-                ButonHoverYaziRengi = butonHoverYazıRengi?.Deger,
+                ButonHoverYaziRengi = butonHoverYaziRengi?.Deger,
                 BreadCrumbArkaPlanRengi = breadCrumbArkaPlan?.Deger,
                 ButonYaziRengi = butonYazi?.Deger,
                 BreadCrumbYaziRengi = breadCrumbYazi?.Deger,
@@ -1156,8 +1135,6 @@ namespace DalveLix
             // Durum is filtered to true, so the .Value below can never meet null.
             var Sabit = _context.Sabitler.Where(m => m.FirmaId == firmaId && m.Dil == dil && m.Tur == "MenuAyarlari" && m.Durum == true);
 
-            List<MenuModel> menuModel = new List<MenuModel>();
-
             // IsAkif is always true here because only active rows are selected.
             return Sabit.Select(m => new MenuModel
             {
@@ -1173,11 +1150,9 @@ namespace DalveLix
 
             // Reads the Menuler table instead of Sabitler. Order is left to the caller through
             // SiraNo.
-            var Sabit = _context.Menuler.Where(m => m.FirmaId == firmaId && m.Dil == dil && m.IsAktif == true);
+            var menuler = _context.Menuler.Where(m => m.FirmaId == firmaId && m.Dil == dil && m.IsAktif == true);
 
-            List<MenuModel> menuModel = new List<MenuModel>();
-
-            return Sabit.Select(m => new MenuModel
+            return menuler.Select(m => new MenuModel
             {
                 Parametre = m.Parametre,
                 Deger = m.Deger,
@@ -1253,11 +1228,11 @@ namespace DalveLix
 
             // Same shape as the news lookup. A 0 in either returned field means nothing was found.
             var sayfa1SayfaTurIdQuery = _context.SayfaTurs.Where(r => r.FirmaId == firmaId && r.SayfaTurAdi == "Sayfa1").Select(r => r.Id);
-            int? sayfa1SayfaTurId = sayfa1SayfaTurIdQuery != null ? sayfa1SayfaTurIdQuery.FirstOrDefault() : (int?)null;
+            int? sayfa1SayfaTurId = sayfa1SayfaTurIdQuery.FirstOrDefault();
 
             var sayfa1SayfaIdQuery = _context.Sayfalars.Where(r => r.FirmaId == firmaId && r.Dil == dil && r.SayfaTurId == sayfa1SayfaTurId &&
             r.Durum == true).Select(r => r.Id);
-            int? sayfa1SayfaId = sayfa1SayfaIdQuery != null ? sayfa1SayfaIdQuery.FirstOrDefault() : (int?)null;
+            int? sayfa1SayfaId = sayfa1SayfaIdQuery.FirstOrDefault();
 
             return new SayfaAndSayfaTurModel
             {
@@ -1271,11 +1246,11 @@ namespace DalveLix
             var dil = _context.Sabitler.Where(d => d.Id == dilId).Select(d => d.Parametre).FirstOrDefault();
 
             var sayfaSayfaTurIdQuery = _context.SayfaTurs.Where(r => r.FirmaId == firmaId && r.SayfaTurAdi == "Sayfa2").Select(r => r.Id);
-            int? sayfaSayfaTurId = sayfaSayfaTurIdQuery != null ? sayfaSayfaTurIdQuery.FirstOrDefault() : (int?)null;
+            int? sayfaSayfaTurId = sayfaSayfaTurIdQuery.FirstOrDefault();
 
             var sayfaSayfaIdQuery = _context.Sayfalars.Where(r => r.FirmaId == firmaId && r.Dil == dil && r.SayfaTurId == sayfaSayfaTurId &&
             r.Durum == true).Select(r => r.Id);
-            int? sayfaSayfaId = sayfaSayfaIdQuery != null ? sayfaSayfaIdQuery.FirstOrDefault() : (int?)null;
+            int? sayfaSayfaId = sayfaSayfaIdQuery.FirstOrDefault();
 
             return new SayfaAndSayfaTurModel
             {
@@ -1289,11 +1264,11 @@ namespace DalveLix
             var dil = _context.Sabitler.Where(d => d.Id == dilId).Select(d => d.Parametre).FirstOrDefault();
 
             var sayfaSayfaTurIdQuery = _context.SayfaTurs.Where(r => r.FirmaId == firmaId && r.SayfaTurAdi == "Sayfa3").Select(r => r.Id);
-            int? sayfaSayfaTurId = sayfaSayfaTurIdQuery != null ? sayfaSayfaTurIdQuery.FirstOrDefault() : (int?)null;
+            int? sayfaSayfaTurId = sayfaSayfaTurIdQuery.FirstOrDefault();
 
             var sayfaSayfaIdQuery = _context.Sayfalars.Where(r => r.FirmaId == firmaId && r.Dil == dil && r.SayfaTurId == sayfaSayfaTurId &&
             r.Durum == true).Select(r => r.Id);
-            int? sayfaSayfaId = sayfaSayfaIdQuery != null ? sayfaSayfaIdQuery.FirstOrDefault() : (int?)null;
+            int? sayfaSayfaId = sayfaSayfaIdQuery.FirstOrDefault();
 
             return new SayfaAndSayfaTurModel
             {
@@ -1388,8 +1363,6 @@ namespace DalveLix
 
         public List<int> UrunKategoriBaglamalar(int id)
         {
-            List<int> list = new List<int>();
-
             var model = _context.UrunKategoriBaglama.Where(x => x.UrunId == id).Select(y => y.KategoriId).ToList();
 
             return model;
