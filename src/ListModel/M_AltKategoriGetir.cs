@@ -70,18 +70,18 @@ namespace DalveLix.ListModel
         {
             List<M_AltKategoriGetir> Veriler = new List<M_AltKategoriGetir>();
             // A new context per call, disposed when the call ends.
-            using CMS_PanelContext Model = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
             // The language must belong to the same company and be approved and active, otherwise
             // nothing is returned.
-            V_Sabitler_Diller Dil = Model.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true);
+            V_Sabitler_Diller Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true);
 
             if (Dil != null)
             {           
                 // Rows store the language code (Parametre), not the language id, so the id is
                 // resolved first. Filtering and ordering run in SQL; mapping runs in memory after
                 // ToList.
-                Veriler = Model.UrunKategoris.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Durum == true && x.Onay == true && x.KategoriId == veri.KategoriId).OrderBy(x => x.SiraNo).ToList().Cast<UrunKategori>().Select(dt => new M_AltKategoriGetir
+                Veriler = db.UrunKategoris.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Durum == true && x.Onay == true && x.KategoriId == veri.KategoriId).OrderBy(x => x.SiraNo).ToList().Select(dt => new M_AltKategoriGetir
                 {
                     Id = dt.Id,
                     KategoriId = dt.KategoriId,

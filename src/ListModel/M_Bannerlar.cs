@@ -63,18 +63,18 @@ namespace DalveLix.ListModel
         public List<M_Bannerlar> Getir(Filtre veri)
         {
             List<M_Bannerlar> Veriler = new List<M_Bannerlar>();
-            using CMS_PanelContext Model = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
             // Unlike the sub-category lookup, the language row here need not be approved or
             // active.
-            V_Sabitler_Diller Dil = Model.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
+            V_Sabitler_Diller Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
 
             if (Dil == null)
                 return Veriler;
             
             // Only Onay is filtered; Durum and the pop-up start and end dates are passed through
             // for the front-end to apply.
-            return Model.V_GorselMateryaller_Banner.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true).OrderBy(x => x.SiraNo).ToList().Cast<V_GorselMateryaller_Banner>().Select(dt => new M_Bannerlar
+            return db.V_GorselMateryaller_Banner.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true).OrderBy(x => x.SiraNo).ToList().Select(dt => new M_Bannerlar
             {
                 Id = dt.Id,
                 KisaIcerik = dt.KisaIcerik,

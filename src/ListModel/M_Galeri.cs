@@ -116,7 +116,7 @@ namespace DalveLix.ListModel
 
 
             // The list is already sorted by SiraNo, and Select keeps that order.
-            return Galeri.Cast<Galeri>().Select(dt => new M_Galeri
+            return Galeri.Select(dt => new M_Galeri
             {
                 Id = dt.Id,
                 GaleriTurId = dt.GaleriTurId,

@@ -37,7 +37,6 @@ namespace DalveLix.ListModel
         /// </summary>
         public List<M_GaleriResimleri> Getir(Filtre veri)
         {
-            List<M_GaleriResimleri> GaleriListesi = new List<M_GaleriResimleri>();
             using CMS_PanelContext db = new CMS_PanelContext();
 
 
@@ -54,7 +53,7 @@ namespace DalveLix.ListModel
 
 
 
-            return GaleriResim.Cast<GaleriResimler>().Select(dt => new M_GaleriResimleri
+            return GaleriResim.Select(dt => new M_GaleriResimleri
             {
                 Id = dt.Id,
                 GaleriId = dt.GaleriId,

@@ -32,11 +32,9 @@ namespace DalveLix.ListModel
         /// </summary>
         public List<M_GaleriTurleri> Getir(Filtre veri)
         {
-            // This list is never used; the query result is returned instead.
-            List<M_GaleriTurleri> Veriler = new List<M_GaleriTurleri>();
-            using CMS_PanelContext Model = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
-            return Model.GaleriTurs.Where(x => x.FirmaId == veri.FirmaId && x.Onay == true).ToList().Cast<GaleriTur>().Select(dt => new M_GaleriTurleri
+            return db.GaleriTurs.Where(x => x.FirmaId == veri.FirmaId && x.Onay == true).ToList().Select(dt => new M_GaleriTurleri
             {
                 Id = dt.Id,
                 GaleriTur1 = dt.GaleriTur1,

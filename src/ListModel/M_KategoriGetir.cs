@@ -74,7 +74,7 @@ namespace DalveLix.ListModel
                 // ToList runs the SQL first; the mapping to M_KategoriGetir then happens in
                 // memory, since Entity Framework cannot translate construction of this type inside
                 // the query.
-                Kategoriler = db.UrunKategoris.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Durum == true && x.Onay == true && x.Id == veri.KategoriId).OrderBy(x => x.SiraNo).ToList().Cast<UrunKategori>().Select(dt => new M_KategoriGetir
+                Kategoriler = db.UrunKategoris.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Durum == true && x.Onay == true && x.Id == veri.KategoriId).OrderBy(x => x.SiraNo).ToList().Select(dt => new M_KategoriGetir
                 {
                     Id = dt.Id,
                     KategoriId = dt.KategoriId,

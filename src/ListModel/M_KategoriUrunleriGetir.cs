@@ -94,14 +94,14 @@ namespace DalveLix.ListModel
         /// </summary>
         public List<M_KategoriUrunleriGetir> Getir(Filtre veri)
         {
-            List<M_KategoriUrunleriGetir> LISTE = new List<M_KategoriUrunleriGetir>();
+            List<M_KategoriUrunleriGetir> Veriler = new List<M_KategoriUrunleriGetir>();
 
             // A new context is created on every call, so each request reads current data.
-            using CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
             // The language is looked up by both Id and FirmaId, so a DilId that belongs to another
             // company yields no language and an empty result.
-            var Dil = sb.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId);
+            var Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId);
 
             // Products store the language's Parametre text rather than its Id, so the filter below
             // needs this row.
@@ -111,7 +111,7 @@ namespace DalveLix.ListModel
                 // are left out. ToList runs the query before the projection, so the mapping into
                 // the model runs in memory. SiraNo is nullable, and the database decides where
                 // rows with a null SiraNo fall in the order.
-                LISTE = sb.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true && x.UrunKategoriId == veri.KategoriId).OrderBy(x => x.SiraNo).ToList().Cast<Urunler>().Select(dt => new M_KategoriUrunleriGetir()
+                Veriler = db.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true && x.UrunKategoriId == veri.KategoriId).OrderBy(x => x.SiraNo).ToList().Select(dt => new M_KategoriUrunleriGetir()
                 {
                     Id = dt.Id,
                     UrunKategoriId = dt.UrunKategoriId,
@@ -154,7 +154,7 @@ namespace DalveLix.ListModel
             }
 
             // When the language is not found, this is the empty list created at the start.
-            return LISTE;
+            return Veriler;
         }
 
 

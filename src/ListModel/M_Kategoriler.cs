@@ -66,7 +66,7 @@ namespace DalveLix.ListModel
             using CMS_PanelContext db = new CMS_PanelContext();
             // Only a language row that is approved and active and belongs to the requested company
             // makes any categories load.
-            V_Sabitler_Diller Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true && x.Onay==true);
+            V_Sabitler_Diller Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true);
 
             if (Dil != null) 
             {
@@ -85,7 +85,7 @@ namespace DalveLix.ListModel
 
                 // The rows are already materialized and ordered by SiraNo, and the projection
                 // keeps that order.
-                Kategoriler = UrunKategoriListesi.Cast<UrunKategori>().Select(dt => new M_Kategoriler
+                Kategoriler = UrunKategoriListesi.Select(dt => new M_Kategoriler
                 {
                     Id = dt.Id,
                     KategoriId = dt.KategoriId,

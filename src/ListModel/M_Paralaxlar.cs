@@ -60,11 +60,11 @@ namespace DalveLix.ListModel
         {
             List<M_Paralaxlar> model = new List<M_Paralaxlar>();
 
-            using CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
             // Matching on FirmaId as well as Id keeps one company from reading another company's
             // language.
-            var Dil = sb.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
+            var Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
 
             if (Dil == null)
                 return model;
@@ -72,7 +72,7 @@ namespace DalveLix.ListModel
             // Rows whose Onay is null are excluded by == true. Durum is not part of this filter.
             // The view column for the start date is spelled PopUpBaslangıcTarih with a dotless ı,
             // and it maps to PopUpBaslangicTarih in the model.
-            return sb.V_GorselMateryaller_Parallax.Where(x => x.FirmaId == veri.FirmaId && x.Dil == Dil.Parametre && x.Onay == true).OrderBy(x => x.SiraNo).ToList().Cast<V_GorselMateryaller_Parallax>().Select(dt => new M_Paralaxlar
+            return db.V_GorselMateryaller_Parallax.Where(x => x.FirmaId == veri.FirmaId && x.Dil == Dil.Parametre && x.Onay == true).OrderBy(x => x.SiraNo).ToList().Select(dt => new M_Paralaxlar
             {
                 Id = dt.Id,
                 KisaIcerik = dt.KisaIcerik,

@@ -60,11 +60,11 @@ namespace DalveLix.ListModel
         {
             List<M_PopUplar> model = new List<M_PopUplar>();
 
-            using CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
             // Both FirmaId and DilId must match, so a DilId from another company gives an empty
             // result.
-            var Dil = sb.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
+            var Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
 
             if (Dil == null)
                 return model;
@@ -72,7 +72,7 @@ namespace DalveLix.ListModel
             // Only Onay is filtered, and null counts as not approved. PopUpBaslangicTarih and
             // PopUpBitisTarih are passed through unchecked, so clients receive pop-ups whose date
             // range has ended.
-            return sb.V_GorselMateryaller_PopUp.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true).OrderBy(x => x.SiraNo).ToList().Cast<V_GorselMateryaller_PopUp>().Select(dt => new M_PopUplar
+            return db.V_GorselMateryaller_PopUp.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true).OrderBy(x => x.SiraNo).ToList().Select(dt => new M_PopUplar
             {
                 Id = dt.Id,
                 KisaIcerik = dt.KisaIcerik,

@@ -33,17 +33,14 @@ namespace DalveLix.ListModel
 
         /// <summary>
         /// Returns every approved and active language of the company, with no language filter and
-        /// no ordering, so the order is whatever the database returns. The model list declared
-        /// first is not used.
+        /// no ordering, so the order is whatever the database returns.
         /// </summary>
         public List<M_Sabit_Diller> Getir(Filtre veri)
         {
-            List<M_Sabit_Diller> model = new List<M_Sabit_Diller>();
-
-            using CMS_PanelContext sb = new CMS_PanelContext();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
             // Rows with a null Onay or Durum are excluded by the == true comparisons.
-            return sb.V_Sabitler_Diller.Where(x => x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).ToList().Cast<V_Sabitler_Diller>().Select(dt => new M_Sabit_Diller()
+            return db.V_Sabitler_Diller.Where(x => x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).ToList().Select(dt => new M_Sabit_Diller()
             {
                 Id = dt.Id,
                 Parametre = dt.Parametre,

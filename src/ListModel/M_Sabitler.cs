@@ -37,18 +37,16 @@ namespace DalveLix.ListModel
         /// </summary>
         public List<M_Sabitler> Getir(Filtre veri)
         {
-            using CMS_PanelContext sb = new CMS_PanelContext();
-
-            List<M_Sabitler> model = new List<M_Sabitler>();
+            using CMS_PanelContext db = new CMS_PanelContext();
 
             // A null result is allowed here, because the null check is done inside the language
             // filter below.
-            var Dil = sb.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
+            var Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
 
             // The first ToList loads all approved and active constants of the company. The
             // language filter then runs in memory, so it can refer to the possibly null Dil
             // variable.
-            return sb.Sabitler.Where(x => x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).ToList().Where(x => x.Dil == "Dil0" || (Dil != null && x.Dil == Dil.Parametre)).ToList().Cast<Sabitler>().Select(dt => new M_Sabitler
+            return db.Sabitler.Where(x => x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).ToList().Where(x => x.Dil == "Dil0" || (Dil != null && x.Dil == Dil.Parametre)).ToList().Select(dt => new M_Sabitler
             {
                 Id = dt.Id,
                 Parametre = dt.Parametre,

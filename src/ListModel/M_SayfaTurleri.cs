@@ -90,7 +90,7 @@ namespace DalveLix.ListModel
             {
                 // Mapping happens in memory after ToList, so the object initializer is not
                 // translated to SQL.
-                lst = queryTur.Cast<SayfaTur>().Select(dt => new M_SayfaTurleri
+                lst = queryTur.Select(dt => new M_SayfaTurleri
                 {
                     Id = dt.Id,
                     SayfaTurAdi = dt.SayfaTurAdi,

@@ -157,7 +157,6 @@ namespace DalveLix.ListModel
         /// </summary>
         public List<M_Sayfalar> Getir(Filtre veri)
         {
-            List<M_Sayfalar> model = new List<M_Sayfalar>();
             using CMS_PanelContext db = new CMS_PanelContext();
             List<Sayfalar> list = new List<Sayfalar>();
 
@@ -204,7 +203,7 @@ namespace DalveLix.ListModel
             // Each row is copied field by field into the data contract. A field added to Sayfalar
             // or M_Sayfalar has to be added to this mapping and to the three projections below, or
             // it will go out empty.
-            return model = (from dt in list.Cast<Sayfalar>()
+            return (from dt in list
                             select new M_Sayfalar
                             {
                                 Id = dt.Id,

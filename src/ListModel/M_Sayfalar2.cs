@@ -272,7 +272,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil1
                 .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                 .OrderBy(x => x.SiraNo)
-                .ToList().Cast<V_Sayfalar_Dil1>()
+                .ToList()
                 .Select(dt => new M_Sayfalar2
                 {
                     Id = dt.Id,
@@ -343,7 +343,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil2
                 .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                 .OrderBy(x => x.SiraNo)
-                .ToList().Cast<V_Sayfalar_Dil2>()
+                .ToList()
                 .Select(dt => new M_Sayfalar2
                 {
                     Id = dt.Id,
@@ -411,7 +411,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil3
                 .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                 .OrderBy(x => x.SiraNo)
-                .ToList().Cast<V_Sayfalar_Dil3>()
+                .ToList()
                 .Select(dt => new M_Sayfalar2
                 {
                     Id = dt.Id,
@@ -479,7 +479,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil4
                 .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                 .OrderBy(x => x.SiraNo)
-                .ToList().Cast<V_Sayfalar_Dil4>()
+                .ToList()
                 .Select(dt => new M_Sayfalar2
                 {
                     Id = dt.Id,
@@ -547,7 +547,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil5
                 .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                 .OrderBy(x => x.SiraNo)
-                .ToList().Cast<V_Sayfalar_Dil5>()
+                .ToList()
                 .Select(dt => new M_Sayfalar2
                 {
                     Id = dt.Id,
@@ -615,7 +615,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil6
                 .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                 .OrderBy(x => x.SiraNo)
-                .ToList().Cast<V_Sayfalar_Dil6>()
+                .ToList()
                 .Select(dt => new M_Sayfalar2
                 {
                     Id = dt.Id,
@@ -683,7 +683,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil7
                 .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                 .OrderBy(x => x.SiraNo)
-                .ToList().Cast<V_Sayfalar_Dil7>()
+                .ToList()
                 .Select(dt => new M_Sayfalar2
                 {
                     Id = dt.Id,
@@ -752,7 +752,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil8
                 .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                 .OrderBy(x => x.SiraNo)
-                .ToList().Cast<V_Sayfalar_Dil8>()
+                .ToList()
                 .Select(dt => new M_Sayfalar2
                 {
                     Id = dt.Id,
@@ -822,7 +822,7 @@ namespace DalveLix.ListModel
                 veriler = db.V_Sayfalar_Dil1
                   .Where(x => x.FirmaId == veri.FirmaId && x.Onay == true)
                   .OrderBy(x => x.SiraNo)
-                  .ToList().Cast<V_Sayfalar_Dil1>()
+                  .ToList()
                   .Select(dt => new M_Sayfalar2
                   {
                       Id = dt.Id,

@@ -30,10 +30,10 @@ namespace DalveLix.ListModel
         public List<M_SearchViewModel> Getir(Filtre veri)
         {
 
-            using Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
+            using Models.CMS_PanelContext db = new Models.CMS_PanelContext();
             // Dil is looked up here but the SQL resolves the language itself from @Dil through the
             // sabitler table, so the two must name the same language row.
-            Models.V_Sabitler_Diller Dil = entity.V_Sabitler_Diller.Where(x => x.FirmaId == veri.FirmaId && x.Id==veri.DilId && x.Onay == true && x.Durum == true).FirstOrDefault();
+            Models.V_Sabitler_Diller Dil = db.V_Sabitler_Diller.Where(x => x.FirmaId == veri.FirmaId && x.Id==veri.DilId && x.Onay == true && x.Durum == true).FirstOrDefault();
             using System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["SiteSearch"].ConnectionString);
             conn.Open();
             // UNION also removes duplicate rows across the two halves. Both halves must keep the
@@ -58,16 +58,16 @@ namespace DalveLix.ListModel
             System.Data.DataTable dt = new System.Data.DataTable();
             da.Fill(dt);
             conn.Close();
-            List<M_SearchViewModel> EkSayfaYetki = new List<M_SearchViewModel>();
+            List<M_SearchViewModel> Sonuclar = new List<M_SearchViewModel>();
             foreach (System.Data.DataRow oRow in dt.Rows)
             {
 
                 // ToString turns a database NULL into an empty string, so Link or Resim come back
                 // as "" rather than null.
-                EkSayfaYetki.Add(new M_SearchViewModel { Id=oRow["Id"].ToString(),Baslik=oRow["Baslik"].ToString(),Link=oRow["Link"].ToString(),Resim=oRow["Resim"].ToString(),Tur=oRow["Tur"].ToString() });
+                Sonuclar.Add(new M_SearchViewModel { Id=oRow["Id"].ToString(),Baslik=oRow["Baslik"].ToString(),Link=oRow["Link"].ToString(),Resim=oRow["Resim"].ToString(),Tur=oRow["Tur"].ToString() });
             }
 
-            return EkSayfaYetki;
+            return Sonuclar;
         }
     }
 }

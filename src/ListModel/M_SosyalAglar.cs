@@ -65,14 +65,14 @@ namespace DalveLix.ListModel
             List<M_SosyalAglar> lst = new List<M_SosyalAglar>();
             using CMS_PanelContext db = new CMS_PanelContext();
             // The language row must belong to the same company; if no row matches, the list is empty.
-            var DilP = db.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
+            var Dil = db.V_Sabitler_Diller.FirstOrDefault(x => x.FirmaId == veri.FirmaId && x.Id == veri.DilId);
 
-            if (DilP == null)
+            if (Dil == null)
                 return lst;
             // Filtering and ordering run in the database; the projection runs in memory after
             // ToList. The source column PopUpBaslangıcTarih is spelled with a dotless i, unlike
             // the property it fills.
-            lst = db.V_GorselMateryaller_SosyalAglar.Where(x => x.Dil == DilP.Parametre && x.Onay == true && x.FirmaId == veri.FirmaId).OrderBy(x => x.SiraNo).ToList().Cast<V_GorselMateryaller_SosyalAglar>()
+            lst = db.V_GorselMateryaller_SosyalAglar.Where(x => x.Dil == Dil.Parametre && x.Onay == true && x.FirmaId == veri.FirmaId).OrderBy(x => x.SiraNo).ToList()
 
                 .Select(dt => new M_SosyalAglar
                 {

@@ -29,7 +29,7 @@ namespace DalveLix.ListModel
             List<M_UrunKategoriBaglama> lst = new List<M_UrunKategoriBaglama>();
             using CMS_PanelContext db = new CMS_PanelContext();
             // The query runs at ToList; the trailing comma in the initializer is allowed by C#.
-            lst = db.UrunKategoriBaglama.Where(x => x.UrunId == urunId).ToList().Cast<UrunKategoriBaglama>()
+            lst = db.UrunKategoriBaglama.Where(x => x.UrunId == urunId).ToList()
                 .Select(dt => new M_UrunKategoriBaglama
                 {
                     Id = dt.Id,

@@ -95,19 +95,19 @@ namespace DalveLix.ListModel
         public List<M_Urunler> Getir(Filtre veri)
         {
             List<M_Urunler> result = new List<M_Urunler>();
-            using Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
+            using Models.CMS_PanelContext db = new Models.CMS_PanelContext();
             // The language row must belong to the same company; a DilId from another company
             // yields no match and so an empty result rather than another company's products.
-            Models.V_Sabitler_Diller Dil= entity.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId==veri.FirmaId).FirstOrDefault();
+            Models.V_Sabitler_Diller Dil= db.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId==veri.FirmaId).FirstOrDefault();
             if(Dil!=null)
             {
                 // KategoriId of zero or below means all categories; a positive value restricts to
                 // that UrunKategoriId. Both branches keep the same company, language, Onay and
                 // Durum filters, so a change to one filter must be made in both.
-                var data = veri.KategoriId <= 0 ? entity.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).OrderBy(x => x.SiraNo).ToList() : entity.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.UrunKategoriId == veri.KategoriId && x.Durum == true).OrderBy(x => x.SiraNo).ToList();
+                var data = veri.KategoriId <= 0 ? db.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).OrderBy(x => x.SiraNo).ToList() : db.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.UrunKategoriId == veri.KategoriId && x.Durum == true).OrderBy(x => x.SiraNo).ToList();
                 // Rows are materialised first, so this projection runs in memory rather than in
                 // the database query.
-                result = data.Cast<Models.Urunler>().Select(dt => new M_Urunler
+                result = data.Select(dt => new M_Urunler
                 {
                     Id = dt.Id,
                     UrunKategoriId = dt.UrunKategoriId,
@@ -158,13 +158,13 @@ namespace DalveLix.ListModel
         public M_Urunler UrunSec(Filtre veri)
         {
             M_Urunler result = new M_Urunler();
-            using Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
-            Models.V_Sabitler_Diller Dil = entity.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId==veri.FirmaId).FirstOrDefault();
+            using Models.CMS_PanelContext db = new Models.CMS_PanelContext();
+            Models.V_Sabitler_Diller Dil = db.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId==veri.FirmaId).FirstOrDefault();
             if(Dil!=null)
             {
                 // With UrunId of zero or below, the first matching product is returned; no OrderBy
                 // is applied, so which row comes first is left to the database.
-                Models.Urunler data = (veri.UrunId > 0) ? entity.Urunlers.Where(x => x.FirmaId == veri.FirmaId && x.Dil == Dil.Parametre && x.Id == veri.UrunId && x.Durum == true && x.Onay == true).FirstOrDefault() : entity.Urunlers.Where(x => x.FirmaId == veri.FirmaId && x.Dil == Dil.Parametre && x.Durum == true && x.Onay == true).FirstOrDefault();
+                Models.Urunler data = (veri.UrunId > 0) ? db.Urunlers.Where(x => x.FirmaId == veri.FirmaId && x.Dil == Dil.Parametre && x.Id == veri.UrunId && x.Durum == true && x.Onay == true).FirstOrDefault() : db.Urunlers.Where(x => x.FirmaId == veri.FirmaId && x.Dil == Dil.Parametre && x.Durum == true && x.Onay == true).FirstOrDefault();
                 if (data != null)
                 {
                     result.Id = data.Id;
@@ -205,14 +205,14 @@ namespace DalveLix.ListModel
         public List<M_Urunler> UrunlerAra(Filtre veri)
         {
             List<M_Urunler> result = new List<M_Urunler>();
-            using Models.CMS_PanelContext entity = new Models.CMS_PanelContext();
-            Models.V_Sabitler_Diller Dil = entity.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId).FirstOrDefault();
+            using Models.CMS_PanelContext db = new Models.CMS_PanelContext();
+            Models.V_Sabitler_Diller Dil = db.V_Sabitler_Diller.Where(x => x.Id == veri.DilId && x.FirmaId == veri.FirmaId).FirstOrDefault();
             if (Dil != null)
             {
                 // Both sides are lowered so the match ignores case, e.g. "Kalem" finds "KALEMLIK".
                 // A null Baslik is handled by the query provider, not by this code.
-                var data = veri.AranacakKelime == null || veri.AranacakKelime == "" ? entity.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).OrderBy(x => x.SiraNo).ToList() : entity.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true && x.Baslik.ToLower().Contains(veri.AranacakKelime.ToLower())).OrderBy(x => x.SiraNo).ToList();
-                result = data.Cast<Models.Urunler>().Select(dt => new M_Urunler
+                var data = veri.AranacakKelime == null || veri.AranacakKelime == "" ? db.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true).OrderBy(x => x.SiraNo).ToList() : db.Urunlers.Where(x => x.Dil == Dil.Parametre && x.FirmaId == veri.FirmaId && x.Onay == true && x.Durum == true && x.Baslik.ToLower().Contains(veri.AranacakKelime.ToLower())).OrderBy(x => x.SiraNo).ToList();
+                result = data.Select(dt => new M_Urunler
                 {
                     Id = dt.Id,
                     UrunKategoriId = dt.UrunKategoriId,
