@@ -4,8 +4,6 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Collections.Generic;
 using DalveLix.Models;
-using System.Security.Cryptography;
-using System.Net.Mail;
 
 namespace DalveLix.ListModel
 {

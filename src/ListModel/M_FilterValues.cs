@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using DalveLix.Models;
-using System.Security.Cryptography;
-using System.Net.Mail;
 
 namespace DalveLix.ListModel
 {
